@@ -8,7 +8,7 @@ while ((Input.held = System.Console.ReadLine ()) != null) {
 	Time.time += Time.deltaTime = 0.1f;
 	foreach (var g in GameObject.scene.ToArray ()) {
 		g.SendMessage ("Update");
-		g.transform.position += g.rigidbody.velocity * 0.1f;
+		g.transform.position += g.rigidbody.velocity * Time.deltaTime;
 		foreach (var o in GameObject.scene)
 			if (o != g && o.collider != null && (o.transform.position - g.transform.position).Length () < 2)
 				o.SendMessage ("OnCollisionEnter", new Collision { collider = g.collider });
